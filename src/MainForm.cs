@@ -125,10 +125,10 @@ namespace HeightFlightControl
         private void MainForm_Load(object sender, EventArgs e)
         {
             // The order matters. Combos are filled before ReadParamer selects values, and the
-            // radar list is bound before the config name is applied.
+            // saved radar name is read before RadarModel binds the list and applies it.
             CarriagEvent();
-            RadarModel();
             ReadParamer();
+            RadarModel();
             StorageData();
             SerialRecogn();
             SetFrameNum();
@@ -233,11 +233,8 @@ namespace HeightFlightControl
             //串口参数设置
             str_Serial = ConfigXML.GetKeyString("ComNum", "COM1");
             cb_Bate.SelectedIndex = cb_Bate.Items.IndexOf(ConfigXML.GetKeyString("ComBate", "115200"));
-            // The config keys and defaults are swapped here: the data-bits combo gets the default
-            // "None" and the parity combo gets "8". When a key is absent, IndexOf returns -1 and
-            // the combo is left with no selection.
-            cb_DataNum.SelectedIndex = cb_DataNum.Items.IndexOf(ConfigXML.GetKeyString("ComDataNum", "None"));
-            cb_CHeckBit.SelectedIndex = cb_CHeckBit.Items.IndexOf(ConfigXML.GetKeyString("ComParity", "8"));
+            cb_DataNum.SelectedIndex = cb_DataNum.Items.IndexOf(ConfigXML.GetKeyString("ComDataNum", "8"));
+            cb_CHeckBit.SelectedIndex = cb_CHeckBit.Items.IndexOf(ConfigXML.GetKeyString("ComParity", "None"));
             cb_StopBit.SelectedIndex = cb_StopBit.Items.IndexOf(ConfigXML.GetKeyString("ComStopBit", "One"));
 
             //存储文件UI设置
@@ -776,9 +773,9 @@ namespace HeightFlightControl
                 {
                     return;
                 }
-                // The port is always opened with 115200/None/8/One, whatever the combo boxes hold.
-                // The combo values are only saved to config.
-                str_SerPort = new Serial_PortUtil(cb_SerialNum.Text, "115200", "None", "8", "One");
+                // The port is opened with the baud rate, parity, data bits and stop bits chosen in
+                // the combo boxes, which are also saved to config.
+                str_SerPort = new Serial_PortUtil(cb_SerialNum.Text, cb_Bate.Text, cb_CHeckBit.Text, cb_DataNum.Text, cb_StopBit.Text);
                 str_SerPort.OpenPort();
                 switch (cb_Type.Text)
                 {
