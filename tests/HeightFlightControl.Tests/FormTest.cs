@@ -47,11 +47,15 @@ namespace HeightFlightControl.Tests
         }
 
         /// <summary>
-        /// Subscribes MainForm's SerialDataReceived to the protocol, as but_COM_Click does.
+        /// Shows MainForm with the radar saved and subscribes its SerialDataReceived to the
+        /// protocol, as but_COM_Click does.
         /// </summary>
-        protected static void Connect(MainForm form, Protocol.IProtocol protocol)
+        protected static MainForm ShowConnected(string radar, Protocol.IProtocol protocol)
         {
+            NanoradarLib.ConfigXML.SetKeyValue("RadarName", radar);
+            MainForm form = ShowForm();
             protocol.DataReceived += (DataReceivedEventHandler)Delegate.CreateDelegate(typeof(DataReceivedEventHandler), form, "SerialDataReceived");
+            return form;
         }
     }
 }

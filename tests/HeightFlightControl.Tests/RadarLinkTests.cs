@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using HeightFlightControl.Protocol;
 using HeightFlightControl.Tools;
-using NanoradarLib;
 using NPlot;
 using Xunit;
 
@@ -33,11 +32,9 @@ namespace HeightFlightControl.Tests
         [Fact]
         public void NraReading_MovesTheMarkerAndQueuesTheRecord()
         {
-            ConfigXML.SetKeyValue("RadarName", "NRA24");
-            using (MainForm form = ShowForm())
+            NRACls protocol = new NRACls(3);
+            using (MainForm form = ShowConnected("NRA24", protocol))
             {
-                NRACls protocol = new NRACls(3);
-                Connect(form, protocol);
                 protocol.AnalyticData(new List<byte> { 0x48, 0x90, 0x81, 0x48, 0x90, 0x81 });
                 LabelPointPlot marker = Field<LabelPointPlot>(form, "str_LablePoint");
                 Assert.Equal(3.6, ((double[])marker.OrdinateData)[0], 5);
@@ -54,13 +51,11 @@ namespace HeightFlightControl.Tests
         [InlineData("MR72-M", 20, 0.001, "RangeFir=0.300m          RangeSec=1.500m          ")]
         public void MrReading_SetsTheArcsAndTheLabel(string radar, int length, double unit, string label)
         {
-            ConfigXML.SetKeyValue("RadarName", radar);
-            using (MainForm form = ShowForm())
+            MRCls protocol = new MRCls(length);
+            using (MainForm form = ShowConnected(radar, protocol))
             {
                 // but_COM_Click sets the unit: centimetres, or millimetres for MR72-M.
                 SetField(form, "unitIsmm", unit);
-                MRCls protocol = new MRCls(length);
-                Connect(form, protocol);
                 protocol.AnalyticData(new List<byte>(length == 19 ? Mr72 : Mr72M));
                 Assert.Equal(300 * unit, Radius(form, "arcFir"), 9);
                 Assert.Equal(1500 * unit, Radius(form, "arcSec"), 9);
@@ -111,11 +106,9 @@ namespace HeightFlightControl.Tests
         [Fact]
         public void FrameRate_ShowsTheCountAndResetsTheMarkerAfterASilentSecond()
         {
-            ConfigXML.SetKeyValue("RadarName", "NRA15");
-            using (MainForm form = ShowForm())
+            NRACls protocol = new NRACls(3);
+            using (MainForm form = ShowConnected("NRA15", protocol))
             {
-                NRACls protocol = new NRACls(3);
-                Connect(form, protocol);
                 protocol.AnalyticData(new List<byte> { 0x48, 0x90, 0x81, 0x48, 0x90, 0x81, 0x48, 0x90, 0x81 });
                 Label rate = Field<Label>(form, "lbFrameNum");
                 LabelPointPlot marker = Field<LabelPointPlot>(form, "str_LablePoint");
