@@ -202,11 +202,16 @@ namespace HeightFlightControl
                 str_SerialRecogn.Enabled = false;
                 str_FrameNum.Close();
                 //先将以存储的数据存储
-                if (str_Llist.Count > 0)
+                // The list is held from the count to the write, so the save timer cannot take
+                // rows in between.
+                lock (str_Llist)
                 {
-                    // On exit, all remaining rows are flushed to a "_remaind" file, whatever the
-                    // file-size setting is.
-                    WriteTxtTargetInfo(str_Llist.Count, true);
+                    if (str_Llist.Count > 0)
+                    {
+                        // On exit, all remaining rows are flushed to a "_remaind" file, whatever the
+                        // file-size setting is.
+                        WriteTxtTargetInfo(str_Llist.Count, true);
+                    }
                 }
                 this.Close();
             }
@@ -501,7 +506,10 @@ namespace HeightFlightControl
         {
             try
             {
-                lbFrameNum.Text = frameNum.ToString() + "Hz";
+                // The count is read and reset in one step, so frames counted by the receive
+                // thread meanwhile go to the next second.
+                int str_Num = Interlocked.Exchange(ref frameNum, 0);
+                lbFrameNum.Text = str_Num.ToString() + "Hz";
 
                 //跨线程修改控件
                 EventHandler temp = delegate
@@ -511,7 +519,7 @@ namespace HeightFlightControl
                     // If no frames arrived in the last second, the range marker goes back to the
                     // origin and its label is cleared, so a stale reading is not left on the
                     // chart.
-                    if (frameNum == 0)
+                    if (str_Num == 0)
                     {
                         //目标点复位
                         str_LablePoint.AbscissaData = new double[] { 0 };
@@ -524,9 +532,6 @@ namespace HeightFlightControl
                     }
                 };
                 this.Invoke(temp);
-                // The reset happens after the UI update. Frames counted between the read and this
-                // line are lost from the display.
-                frameNum = 0;
             }
             catch (Exception) { }
         }
@@ -572,23 +577,33 @@ namespace HeightFlightControl
             string filePath = strRoute + "\\" + System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + (remaind == true ? "_remaind" : "") + ".txt";
             //开启非托管内存
             IntPtr ipointer = Marshal.AllocHGlobal(str_Line);
-            // The records are copied and then removed before the file is written. If the write
-            // fails, those rows are already gone from the list.
-            List<TargetInfo.RadarTargetInfoStruct> Llist = str_Llist.GetRange(0, str_Line);
-            str_Llist.RemoveRange(0, str_Line);
-            using (StreamWriter sw = new StreamWriter(filePath, true, Encoding.UTF8))
+            try
             {
-                foreach (TargetInfo.RadarTargetInfoStruct value in Llist)
+                // The receive thread adds records meanwhile, so the list is locked. The records
+                // are copied, written, and only then removed, so a failed write leaves them in
+                // the list for the next try.
+                lock (str_Llist)
                 {
-                    sw.Write(string.Format("Time:{0};RadarType:{1};Type:{2};Range:{3}\r\n",
-                      value.SaveTime, value.RadarType.ToString(), value.Type.ToString(), value.Range.ToString("f3")));
+                    List<TargetInfo.RadarTargetInfoStruct> Llist = str_Llist.GetRange(0, str_Line);
+                    using (StreamWriter sw = new StreamWriter(filePath, true, Encoding.UTF8))
+                    {
+                        foreach (TargetInfo.RadarTargetInfoStruct value in Llist)
+                        {
+                            sw.Write(string.Format("Time:{0};RadarType:{1};Type:{2};Range:{3}\r\n",
+                              value.SaveTime, value.RadarType.ToString(), value.Type.ToString(), value.Range.ToString("f3")));
+                        }
+                        sw.Flush();
+                        sw.Close();
+                    }
+                    str_Llist.RemoveRange(0, str_Line);
+                    Llist.Clear();
                 }
-                sw.Flush();
-                sw.Close();
             }
-            Llist.Clear();
-            //释放
-            Marshal.FreeHGlobal(ipointer);
+            finally
+            {
+                //释放
+                Marshal.FreeHGlobal(ipointer);
+            }
         }
         #endregion
 
@@ -707,9 +722,9 @@ namespace HeightFlightControl
                     txt_Size.Focus();
                     return;
                 }
-                // The row count must be below 1500, and int.Parse throws on text that is not
-                // numeric, which the catch below swallows.
-                str_Sate = int.Parse(txt_Size.Text) >= 1500;//判断行数值是否大于限定值
+                // The row count must be a number below 1500; text that is not a number gets the
+                // same message.
+                str_Sate = !int.TryParse(txt_Size.Text, out int str_Size) || str_Size >= 1500;//判断行数值是否大于限定值
                 if (str_Sate)
                 {
                     MessageBox.Show(MultiLanguage.LanguageText("MsgInfo", "Msg14"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -861,7 +876,7 @@ namespace HeightFlightControl
                     case 0:
                         // frameNum counts frames for FrameFunction, which shows the count as Hz
                         // and resets it to 0 every second. Only IDs 0 and 1 are counted.
-                        frameNum = frameNum + 1;
+                        Interlocked.Increment(ref frameNum);
                         #region
                         // Case 0 packs the range in the low 7 bits of Param[2] (high part) and
                         // Param[1] (low part), giving 14 bits in units of 2.5 cm. For example,
@@ -877,7 +892,7 @@ namespace HeightFlightControl
                         if (UserInfo.GetInstance().TarteData.Equals("Checked"))
                         {
                             //加入集合中
-                            str_Llist.Add(str_Radar);
+                            lock (str_Llist) str_Llist.Add(str_Radar);
                         }
                         str_LablePoint.AbscissaData = new double[] { 0 };
                         str_LablePoint.OrdinateData = new double[] { str_Red };
@@ -889,7 +904,7 @@ namespace HeightFlightControl
                         break;
                     #endregion
                     case 1:
-                        frameNum = frameNum + 1;
+                        Interlocked.Increment(ref frameNum);
                         double dMaxH = double.Parse(ConfigXML.GetKeyString("AreaX", "10"));
                         str_Radar.SaveTime = System.DateTime.Now.ToString("HH:mm:ss");
                         // Case 1 reads three big-endian 16-bit sector ranges. The first sector
@@ -922,7 +937,7 @@ namespace HeightFlightControl
                             if (UserInfo.GetInstance().TarteData.Equals("Checked"))
                             {
                                 //加入集合中
-                                str_Llist.Add(str_Radar);
+                                lock (str_Llist) str_Llist.Add(str_Radar);
                             }
                             str_strShow = str_strShow + "RangeFir=" + str_Temp.ToString("f3") + "m          ";
                         }
@@ -942,7 +957,7 @@ namespace HeightFlightControl
                             if (UserInfo.GetInstance().TarteData.Equals("Checked"))
                             {
                                 //加入集合中
-                                str_Llist.Add(str_Radar);
+                                lock (str_Llist) str_Llist.Add(str_Radar);
                             }
                             str_strShow = str_strShow + "RangeSec=" + str_Temp.ToString("f3") + "m          ";
                         }
@@ -962,7 +977,7 @@ namespace HeightFlightControl
                             if (UserInfo.GetInstance().TarteData.Equals("Checked"))
                             {
                                 //加入集合中
-                                str_Llist.Add(str_Radar);
+                                lock (str_Llist) str_Llist.Add(str_Radar);
                             }
                             str_strShow = str_strShow + "RangeThr=" + str_Temp.ToString("f3") + "m";
                         }

@@ -211,8 +211,10 @@ namespace HeightFlightControl.Tools
             {
                 // Setting str_Close makes new DataReceived calls return at once. The loop then
                 // pumps UI messages until a handler already running clears lis_Invoke, so Close
-                // never runs during a Read.
+                // never runs during a Read. The barrier makes str_Close visible before
+                // lis_Invoke is read, as the handler does the other way round.
                 str_Close = true;
+                System.Threading.Thread.MemoryBarrier();
                 while (lis_Invoke) Application.DoEvents();
                 comPort.Close();
                 str_Close = false;
@@ -313,10 +315,13 @@ namespace HeightFlightControl.Tools
             {
                 // DataReceived runs on a thread-pool thread, not the UI thread, so the protocol
                 // parser must not touch controls directly.
+                // lis_Invoke is set before str_Close is checked, so ClosePort either waits for
+                // this call or this call sees str_Close and returns.
+                lis_Invoke = true;
+                System.Threading.Thread.MemoryBarrier();
                 if (str_Close) return;
                 if (protocol == null) return;
                 int n = 0;
-                lis_Invoke = true;
                 n = comPort.BytesToRead;
                 byte[] recDataPacket;
 
@@ -392,9 +397,9 @@ namespace HeightFlightControl.Tools
         /// <param name="msg"></param>
         public void WriteData(string msg)
         {
-            // Write opens the port on demand with the settings last applied by OpenPort, or the
-            // SerialPort defaults if OpenPort was never called.
-            if (!comPort.IsOpen) comPort.Open();
+            // Write opens the port on demand through OpenPort, with this object's name and
+            // settings.
+            if (!comPort.IsOpen) OpenPort();
             comPort.Write(msg);
         }
 
@@ -404,7 +409,7 @@ namespace HeightFlightControl.Tools
         /// <param name="msg"></param>
         public void WriteData(byte[] msg)
         {
-            if (!comPort.IsOpen) comPort.Open();
+            if (!comPort.IsOpen) OpenPort();
             comPort.Write(msg, 0, msg.Length);
         }
 
@@ -416,7 +421,7 @@ namespace HeightFlightControl.Tools
         /// <param name="count">长度</param>
         public void WriteData(byte[] msg, int offset, int count)
         {
-            if (!comPort.IsOpen) comPort.Open();
+            if (!comPort.IsOpen) OpenPort();
             comPort.Write(msg, offset, count);
         }
 
@@ -428,7 +433,7 @@ namespace HeightFlightControl.Tools
         /// <param name="Overtime">延时</param>
         public int SendCommand(byte[] SendData, ref byte[] ReceiveData, int Overtime)
         {
-            if (!comPort.IsOpen) comPort.Open();
+            if (!comPort.IsOpen) OpenPort();
 
             // Stale input is discarded first so the reply counted below belongs to this command.
             // The buffer filled by DataReceived is not cleared, and that handler may also consume

@@ -131,6 +131,13 @@ namespace HeightFlightControl.Tests
             Assert.Equal(Parity.Even, port.Parity);
             Assert.Equal(PubClass.SerialPortDatabits.SevenBits, port.DataBits);
             Assert.Equal(StopBits.Two, port.StopBits);
+
+            // Writing before OpenPort opens the port with these settings, not SerialPort's
+            // defaults; there is no COM3 here, so the open then fails.
+            Assert.Throws<System.IO.IOException>(() => port.WriteData("?"));
+            SerialPort opened = Field<SerialPort>(port, "comPort");
+            Assert.Equal(new object[] { "COM3", 9600, Parity.Even, 7, StopBits.Two },
+                new object[] { opened.PortName, opened.BaudRate, opened.Parity, opened.DataBits, opened.StopBits });
         }
 
         [Fact]

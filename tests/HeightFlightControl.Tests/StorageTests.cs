@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CCWin.SkinControl;
 using HeightFlightControl.Tools;
@@ -96,6 +97,27 @@ namespace HeightFlightControl.Tests
                 string rest = Directory.GetFiles(folder, "*_remaind.txt").Single();
                 Assert.Equal(new[] { "Time:12:00:03;RadarType:NRA24;Type:0;Range:4.500" }, File.ReadAllLines(rest));
                 Assert.Empty(records);
+            }
+        }
+
+        [Fact]
+        public void DataStorage_LosesNoRecordWhileFramesArrive()
+        {
+            ConfigXML.SetKeyValue("FileRoute", folder + Path.DirectorySeparatorChar);
+            Protocol.NRACls protocol = new Protocol.NRACls(3);
+            using (MainForm form = ShowConnected("NRA24", protocol))
+            {
+                const int frames = 3000;
+                List<byte> bytes = new List<byte>();
+                for (int i = 0; i < frames; i++) bytes.AddRange(new byte[] { 0x48, 0x90, 0x81 });
+                List<TargetInfo.RadarTargetInfoStruct> records = Field<List<TargetInfo.RadarTargetInfoStruct>>(form, "str_Llist");
+                // The receive thread adds records while another thread writes them out, as the save timer does.
+                Thread receive = new Thread(() => protocol.AnalyticData(bytes));
+                Thread save = new Thread(() => { while (receive.IsAlive) if (records.Count >= 3) Call(form, "WriteTxtTargetInfo", 3, false); });
+                receive.Start();
+                save.Start();
+                while (receive.IsAlive || save.IsAlive) Application.DoEvents();
+                Assert.Equal(frames, Directory.GetFiles(folder, "*.txt").Sum(f => File.ReadAllLines(f).Length) + records.Count);
             }
         }
 
