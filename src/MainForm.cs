@@ -911,7 +911,7 @@ namespace HeightFlightControl
                         // comes from Param[6..7], the second from Param[2..3] and the third from
                         // Param[4..5], so the byte order here is not the sector order.
                         int mrFirst = e.DataReceived.Param[6] * 256 + e.DataReceived.Param[7];
-                        int mrSector = e.DataReceived.Param[2] * 256 + e.DataReceived.Param[3];
+                        int mrSecond = e.DataReceived.Param[2] * 256 + e.DataReceived.Param[3];
                         int mrThird = e.DataReceived.Param[4] * 256 + e.DataReceived.Param[5];
                         string str_strShow = "";
                         // 65535 (0xFFFF) marks a sector with no reading. That sector's arc is
@@ -946,9 +946,9 @@ namespace HeightFlightControl
                             arcFir.AbscissaData = new double[3];
                             arcFir.OrdinateData = new double[3];
                         }
-                        if (mrSector != 65535)
+                        if (mrSecond != 65535)
                         {
-                            double str_Temp = mrSector * unitIsmm;
+                            double str_Temp = mrSecond * unitIsmm;
                             arcSec.AbscissaData = new double[] { -str_Temp, str_Temp, str_Temp };
                             arcSec.OrdinateData = new double[] { str_Temp, str_Temp, 0 };
                             str_Radar.Range = str_Temp;
@@ -987,7 +987,7 @@ namespace HeightFlightControl
                             arcThr.OrdinateData = new double[3];
                         }
 
-                        if (mrFirst != 65535 || mrSector != 65535 || mrThird != 65535)
+                        if (mrFirst != 65535 || mrSecond != 65535 || mrThird != 65535)
                         {
                             lpp.TextData = new string[] { str_strShow };
                         }
