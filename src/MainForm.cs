@@ -615,12 +615,7 @@ namespace HeightFlightControl
             str_Project = ConfigXMLRadar.getInstance().OpenXML();
             foreach (ConfigXMLRadar.RadarType str_Radar in str_Project.radar)
             {
-                ComboBox cb = new ComboBox();
-                cb.Text = str_Radar.name;
-                cb_Type.Items.Add(cb.Text);
-                // The temporary ComboBox only carries the name. Only the text reaches cb_Type, so
-                // the id in Tag is discarded.
-                cb.Tag = str_Radar.id;
+                cb_Type.Items.Add(str_Radar.name);
             }
 
             //判断文件读取中是否存在
