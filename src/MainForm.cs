@@ -590,7 +590,7 @@ namespace HeightFlightControl
                         foreach (TargetInfo.RadarTargetInfoStruct value in Llist)
                         {
                             sw.Write(string.Format("Time:{0};RadarType:{1};Type:{2};Range:{3}\r\n",
-                              value.SaveTime, value.RadarType.ToString(), value.Type.ToString(), value.Range.ToString("f3")));
+                              value.SaveTime, value.RadarType, value.Type.ToString(), value.Range.ToString("f3")));
                         }
                         sw.Flush();
                         sw.Close();
@@ -699,12 +699,12 @@ namespace HeightFlightControl
         //存储设置确定
         private void but_Application_Click(object sender, EventArgs e)
         {
-            bool str_Sate = true;
+            bool str_Sate;
             try
             {
-                // str_Sate starts as true. So when the box is unchecked, only TargetData is saved
-                // and the size and path are not validated or stored.
-                if (chb_Disjunctor.Checked != str_Sate)
+                // When the box is unchecked, only TargetData is saved, and the size and path are
+                // not validated or stored.
+                if (!chb_Disjunctor.Checked)
                 {
                     ConfigXML.SetKeyValue("TargetData", chb_Disjunctor.Checked.ToString());
                     return;

@@ -321,8 +321,7 @@ namespace HeightFlightControl.Tools
                 System.Threading.Thread.MemoryBarrier();
                 if (str_Close) return;
                 if (protocol == null) return;
-                int n = 0;
-                n = comPort.BytesToRead;
+                int n = comPort.BytesToRead;
                 byte[] recDataPacket;
 
                 if (this.protocol is MRCls)

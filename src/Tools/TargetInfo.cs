@@ -163,8 +163,7 @@ namespace HeightFlightControl.Tools
             {
                 _X[tar.Num] = tar.XAxis;
                 _Y[tar.Num] = tar.YAxis;
-                string str = string.Empty;//绘制字符串
-                str = "ID=" + tar.ID.ToString() + " ";
+                string str = "ID=" + tar.ID.ToString() + " ";//绘制字符串
                 string A = "A=" + tar.Angle.ToString("f2") + "° ";
                 string R = "R= " + tar.Range.ToString("f2") + "m ";
                 string V = "V= " + tar.Velocity.ToString("f2") + "m/s ";
