@@ -159,10 +159,9 @@ namespace HeightFlightControl.Tools
         public Serial_PortUtil(string name, string baud, string par, string dBits, string sBits)
         {
             _portName = name;
-            // Enum.Parse takes a member name, not a number, so baud must be a name such as
-            // "BaudRate_115200". The lists filled by SetBauRateValues and SetDataBitsValues hold
-            // numbers like "115200", which Enum.Parse only accepts if they match a defined
-            // member's value.
+            // Enum.Parse takes a member name or a number. The lists filled by SetBauRateValues
+            // and SetDataBitsValues hold numbers such as "115200", which give the member with
+            // that value; the parity and stop-bit lists hold member names.
             _baudRate = (PubClass.SerialPortBaudRates)Enum.Parse(typeof(PubClass.SerialPortBaudRates), baud);
             _parity = (Parity)Enum.Parse(typeof(Parity), par);
             _dataBits = (PubClass.SerialPortDatabits)Enum.Parse(typeof(PubClass.SerialPortDatabits), dBits);
